@@ -14,7 +14,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO {
 
   [global::System.Diagnostics.DebuggerDisplay("{ToString(),nq}")]
   public sealed class ServiceOrderOtherListRes : pb::IMessage<ServiceOrderOtherListRes>
-      , pb::IEquatable<ServiceOrderOtherListRes>
+      , global::System.IEquatable<ServiceOrderOtherListRes>
       , pb::IDeepCloneable<ServiceOrderOtherListRes>
       , pb::IBufferMessage {
 

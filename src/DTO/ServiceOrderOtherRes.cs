@@ -14,7 +14,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO {
 
   [global::System.Diagnostics.DebuggerDisplay("{ToString(),nq}")]
   public sealed class ServiceOrderOtherRes : pb::IMessage<ServiceOrderOtherRes>
-      , pb::IEquatable<ServiceOrderOtherRes>
+      , global::System.IEquatable<ServiceOrderOtherRes>
       , pb::IDeepCloneable<ServiceOrderOtherRes>
       , pb::IBufferMessage {
 

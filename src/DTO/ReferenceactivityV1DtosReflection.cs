@@ -1,0 +1,80 @@
+// Descriptor of referenceactivity-v1-dtos.proto: the messages that the ReferenceActivity service takes and returns.
+// Only the descriptor is built: each message gets a null type info, so no class is bound to it
+// (nothing uses these messages yet).
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.GalroVio.v1.DTO {
+
+  /// <summary>Holder for reflection information generated from referenceactivity-v1-dtos.proto</summary>
+  public static partial class ReferenceactivityV1DtosReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for referenceactivity-v1-dtos.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static ReferenceactivityV1DtosReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CjdhcGkvbmF3cmFzc2Ntc2VydmljZS92MS9yZWZlcmVuY2VhY3Rpdml0eS12",
+            "MS1kdG9zLnByb3RvEhthcGkubmF3cmFzc2Ntc2VydmljZS52MS5kdG8aHmdv",
+            "b2dsZS9wcm90b2J1Zi93cmFwcGVycy5wcm90bxofYXBpL2NvbW1vbi92MS9j",
+            "b21tb24tZHRvcy5wcm90byK2AQoaQWRkUmVmZXJlbmNlQWN0aXZpdHlSZXFE",
+            "dG8SEgoEY29kZRgBIAEoCVIEY29kZRI+CgtkZXNjcmlwdGlvbhgCIAEoCzIc",
+            "Lmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZVILZGVzY3JpcHRpb24SRAoO",
+            "YnVzaW5lc3NVbml0SWQYAyABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5n",
+            "VmFsdWVSDmJ1c2luZXNzVW5pdElkIskCChtSZWZlcmVuY2VBY3Rpdml0eVJl",
+            "c01lc3NhZ2USFgoGc3RhdHVzGAEgASgFUgZzdGF0dXMSMgoFdGl0bGUYAiAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWVSBXRpdGxlElwKBmVy",
+            "cm9ycxgDIAMoCzJELmFwaS5uYXdyYXNzY21zZXJ2aWNlLnYxLmR0by5SZWZl",
+            "cmVuY2VBY3Rpdml0eVJlc01lc3NhZ2UuRXJyb3JzRW50cnlSBmVycm9ycxJF",
+            "CgRkYXRhGAQgASgLMjEuYXBpLm5hd3Jhc3NjbXNlcnZpY2UudjEuZHRvLlJl",
+            "ZmVyZW5jZUFjdGl2aXR5UmVzUgRkYXRhGjkKC0Vycm9yc0VudHJ5EhAKA2tl",
+            "eRgBIAEoCVIDa2V5EhQKBXZhbHVlGAIgASgJUgV2YWx1ZToCOAEiwAEKFFJl",
+            "ZmVyZW5jZUFjdGl2aXR5UmVzEg4KAmlkGAEgASgJUgJpZBISCgRjb2RlGAIg",
+            "ASgJUgRjb2RlEj4KC2Rlc2NyaXB0aW9uGAMgASgLMhwuZ29vZ2xlLnByb3Rv",
+            "YnVmLlN0cmluZ1ZhbHVlUgtkZXNjcmlwdGlvbhJECg5idXNpbmVzc1VuaXRJ",
+            "ZBgEIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZVIOYnVzaW5l",
+            "c3NVbml0SWQi5wEKHVVwZGF0ZVJlZmVyZW5jZUFjdGl2aXR5UmVxRHRvEg4K",
+            "AmlkGAEgASgJUgJpZBIwCgRjb2RlGAIgASgLMhwuZ29vZ2xlLnByb3RvYnVm",
+            "LlN0cmluZ1ZhbHVlUgRjb2RlEj4KC2Rlc2NyaXB0aW9uGAMgASgLMhwuZ29v",
+            "Z2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUgtkZXNjcmlwdGlvbhJECg5idXNp",
+            "bmVzc1VuaXRJZBgEIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1",
+            "ZVIOYnVzaW5lc3NVbml0SWQi1QIKH1JlZmVyZW5jZUFjdGl2aXR5TGlzdFJl",
+            "c01lc3NhZ2USFgoGc3RhdHVzGAEgASgFUgZzdGF0dXMSMgoFdGl0bGUYAiAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWVSBXRpdGxlEmAKBmVy",
+            "cm9ycxgDIAMoCzJILmFwaS5uYXdyYXNzY21zZXJ2aWNlLnYxLmR0by5SZWZl",
+            "cmVuY2VBY3Rpdml0eUxpc3RSZXNNZXNzYWdlLkVycm9yc0VudHJ5UgZlcnJv",
+            "cnMSSQoEZGF0YRgEIAEoCzI1LmFwaS5uYXdyYXNzY21zZXJ2aWNlLnYxLmR0",
+            "by5SZWZlcmVuY2VBY3Rpdml0eUxpc3RSZXNSBGRhdGEaOQoLRXJyb3JzRW50",
+            "cnkSEAoDa2V5GAEgASgJUgNrZXkSFAoFdmFsdWUYAiABKAlSBXZhbHVlOgI4",
+            "ASJjChhSZWZlcmVuY2VBY3Rpdml0eUxpc3RSZXMSRwoFaXRlbXMYASADKAsy",
+            "MS5hcGkubmF3cmFzc2Ntc2VydmljZS52MS5kdG8uUmVmZXJlbmNlQWN0aXZp",
+            "dHlSZXNSBWl0ZW1zItUCCh9SZWZlcmVuY2VBY3Rpdml0eVBhZ2VSZXNNZXNz",
+            "YWdlEhYKBnN0YXR1cxgBIAEoBVIGc3RhdHVzEjIKBXRpdGxlGAIgASgLMhwu",
+            "Z29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUgV0aXRsZRJgCgZlcnJvcnMY",
+            "AyADKAsySC5hcGkubmF3cmFzc2Ntc2VydmljZS52MS5kdG8uUmVmZXJlbmNl",
+            "QWN0aXZpdHlQYWdlUmVzTWVzc2FnZS5FcnJvcnNFbnRyeVIGZXJyb3JzEkkK",
+            "BGRhdGEYBCABKAsyNS5hcGkubmF3cmFzc2Ntc2VydmljZS52MS5kdG8uUmVm",
+            "ZXJlbmNlQWN0aXZpdHlQYWdlUmVzUgRkYXRhGjkKC0Vycm9yc0VudHJ5EhAK",
+            "A2tleRgBIAEoCVIDa2V5EhQKBXZhbHVlGAIgASgJUgV2YWx1ZToCOAEiqAEK",
+            "GFJlZmVyZW5jZUFjdGl2aXR5UGFnZVJlcxJHCgVpdGVtcxgBIAMoCzIxLmFw",
+            "aS5uYXdyYXNzY21zZXJ2aWNlLnYxLmR0by5SZWZlcmVuY2VBY3Rpdml0eVJl",
+            "c1IFaXRlbXMSQwoIcGFnZUluZm8YAiABKAsyJy5hcGkuY29tbW9uLnYxLmR0",
+            "by5Db21tb25QYWdlSW5mb1Jlc0R0b1IIcGFnZUluZm9CJKoCIUFwcC5HcnBj",
+            "LlByb3RvYnVmLkdhbHJvVmlvLnYxLkRUT2IGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] { null, null, null, null, null, null, null, null, }));
+    }
+    #endregion
+
+  }
+}
+
+#endregion Designer generated code
