@@ -69,8 +69,11 @@ namespace BackEnd
             lock (gate) return Task.FromResult(job());
         }
 
-        private static Marshaller<T> Marshal<T>() where T : class, IMessage<T>, new() =>
-            Marshallers.Create(m => m.ToByteArray(), bytes => new MessageParser<T>(() => new T()).ParseFrom(bytes));
+        private static Marshaller<T> Marshal<T>() where T : class, IMessage<T>, new()
+        {
+            var parser = new MessageParser<T>(() => new T());
+            return Marshallers.Create(m => m.ToByteArray(), parser.ParseFrom);
+        }
 
         private static object Get(IMessage message, string field) => message.Descriptor.FindFieldByName(field).Accessor.GetValue(message);
 
@@ -90,12 +93,13 @@ namespace BackEnd
 
         private TResMsg Change(TUpdate request)
         {
-            var record = Find((string)Get(request, "id"));
-            if (record == null) return Reply<TResMsg>(null, (string)Get(request, "id"));
+            var id = (string)Get(request, "id");
+            var record = Find(id);
+            if (record == null) return Reply<TResMsg>(null, id);
             if (Get(request, "code") is string code && code.Length == 0) return Invalid();
             // Wrapper fields left null in the request keep their stored value.
             foreach (var field in Copied)
-                if (Get(request, field) != null) Set(record, field, Get(request, field));
+                if (Get(request, field) is { } value) Set(record, field, value);
             return Reply<TResMsg>(Copy(record), null);
         }
 
