@@ -74,7 +74,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 			Description = other.Description;
 			serviceOrderId_ = other.serviceOrderId_;
 			Status = other.Status;
-			deliveredAt_ = ((other.deliveredAt_ != (Timestamp)null) ? other.deliveredAt_.Clone() : null);
+			deliveredAt_ = ((other.deliveredAt_ != null) ? other.deliveredAt_.Clone() : null);
 			MaterialRequestType = other.MaterialRequestType;
 			items_ = other.items_.Clone();
 			ItemIds = other.ItemIds;
@@ -198,7 +198,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 			{
 				return false;
 			}
-			if ((object)other == this)
+			if (other == this)
 			{
 				return true;
 			}
@@ -278,7 +278,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 			{
 				hashCode ^= Status.GetHashCode();
 			}
-			if (deliveredAt_ != (Timestamp)null)
+			if (deliveredAt_ != null)
 			{
 				hashCode ^= DeliveredAt.GetHashCode();
 			}
@@ -351,7 +351,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 			{
 				_single_status_codec.WriteTagAndValue(ref output, Status);
 			}
-			if (deliveredAt_ != (Timestamp)null)
+			if (deliveredAt_ != null)
 			{
 				output.WriteRawTag(50);
 				output.WriteMessage(DeliveredAt);
@@ -408,7 +408,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 			{
 				num += _single_status_codec.CalculateSizeWithTag(Status);
 			}
-			if (deliveredAt_ != (Timestamp)null)
+			if (deliveredAt_ != null)
 			{
 				num += 1 + CodedOutputStream.ComputeMessageSize(DeliveredAt);
 			}
@@ -474,9 +474,9 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 					Status = other.Status;
 				}
 			}
-			if (other.deliveredAt_ != (Timestamp)null)
+			if (other.deliveredAt_ != null)
 			{
-				if (deliveredAt_ == (Timestamp)null)
+				if (deliveredAt_ == null)
 				{
 					DeliveredAt = new Timestamp();
 				}
@@ -572,7 +572,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 					break;
 				}
 				case 50:
-					if (deliveredAt_ == (Timestamp)null)
+					if (deliveredAt_ == null)
 					{
 						DeliveredAt = new Timestamp();
 					}
