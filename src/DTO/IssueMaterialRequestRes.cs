@@ -387,57 +387,57 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 		[GeneratedCode("protoc", null)]
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Id.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(Id);
+				size += 1 + CodedOutputStream.ComputeStringSize(Id);
 			}
 			if (Code.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(Code);
+				size += 1 + CodedOutputStream.ComputeStringSize(Code);
 			}
 			if (description_ != null)
 			{
-				num += _single_description_codec.CalculateSizeWithTag(Description);
+				size += _single_description_codec.CalculateSizeWithTag(Description);
 			}
 			if (ServiceOrderId.Length != 0)
 			{
-				num += 1 + CodedOutputStream.ComputeStringSize(ServiceOrderId);
+				size += 1 + CodedOutputStream.ComputeStringSize(ServiceOrderId);
 			}
 			if (status_ != null)
 			{
-				num += _single_status_codec.CalculateSizeWithTag(Status);
+				size += _single_status_codec.CalculateSizeWithTag(Status);
 			}
 			if (deliveredAt_ != null)
 			{
-				num += 1 + CodedOutputStream.ComputeMessageSize(DeliveredAt);
+				size += 1 + CodedOutputStream.ComputeMessageSize(DeliveredAt);
 			}
 			if (materialRequestType_ != null)
 			{
-				num += _single_materialRequestType_codec.CalculateSizeWithTag(MaterialRequestType);
+				size += _single_materialRequestType_codec.CalculateSizeWithTag(MaterialRequestType);
 			}
-			num += items_.CalculateSize(_repeated_items_codec);
+			size += items_.CalculateSize(_repeated_items_codec);
 			if (itemIds_ != null)
 			{
-				num += _single_itemIds_codec.CalculateSizeWithTag(ItemIds);
+				size += _single_itemIds_codec.CalculateSizeWithTag(ItemIds);
 			}
 			if (httpOrderNumber_ != null)
 			{
-				num += _single_httpOrderNumber_codec.CalculateSizeWithTag(HttpOrderNumber);
+				size += _single_httpOrderNumber_codec.CalculateSizeWithTag(HttpOrderNumber);
 			}
 			if (externalHttpRequest_ != null)
 			{
-				num += _single_externalHttpRequest_codec.CalculateSizeWithTag(ExternalHttpRequest);
+				size += _single_externalHttpRequest_codec.CalculateSizeWithTag(ExternalHttpRequest);
 			}
 			if (externalHttpResponse_ != null)
 			{
-				num += _single_externalHttpResponse_codec.CalculateSizeWithTag(ExternalHttpResponse);
+				size += _single_externalHttpResponse_codec.CalculateSizeWithTag(ExternalHttpResponse);
 			}
 			if (_unknownFields != null)
 			{
-				num += _unknownFields.CalculateSize();
+				size += _unknownFields.CalculateSize();
 			}
-			return num;
+			return size;
 		}
 
 		[DebuggerNonUserCode]
@@ -532,14 +532,14 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 		[GeneratedCode("protoc", null)]
 		void IBufferMessage.InternalMergeFrom(ref ParseContext input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if ((num & 7u) == 4)
+				if ((tag & 7u) == 4)
 				{
 					break;
 				}
-				switch (num)
+				switch (tag)
 				{
 				default:
 					_unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
@@ -552,10 +552,10 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 					break;
 				case 26:
 				{
-					string text3 = _single_description_codec.Read(ref input);
-					if (description_ == null || text3 != "")
+					string value = _single_description_codec.Read(ref input);
+					if (description_ == null || value != "")
 					{
-						Description = text3;
+						Description = value;
 					}
 					break;
 				}
@@ -564,10 +564,10 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 					break;
 				case 42:
 				{
-					string text2 = _single_status_codec.Read(ref input);
-					if (status_ == null || text2 != "")
+					string value = _single_status_codec.Read(ref input);
+					if (status_ == null || value != "")
 					{
-						Status = text2;
+						Status = value;
 					}
 					break;
 				}
@@ -580,10 +580,10 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 					break;
 				case 58:
 				{
-					string text4 = _single_materialRequestType_codec.Read(ref input);
-					if (materialRequestType_ == null || text4 != "")
+					string value = _single_materialRequestType_codec.Read(ref input);
+					if (materialRequestType_ == null || value != "")
 					{
-						MaterialRequestType = text4;
+						MaterialRequestType = value;
 					}
 					break;
 				}
@@ -592,37 +592,37 @@ namespace App.Grpc.Protobuf.GalroVio.v1.DTO
 					break;
 				case 74:
 				{
-					string text5 = _single_itemIds_codec.Read(ref input);
-					if (itemIds_ == null || text5 != "")
+					string value = _single_itemIds_codec.Read(ref input);
+					if (itemIds_ == null || value != "")
 					{
-						ItemIds = text5;
+						ItemIds = value;
 					}
 					break;
 				}
 				case 82:
 				{
-					string text6 = _single_httpOrderNumber_codec.Read(ref input);
-					if (httpOrderNumber_ == null || text6 != "")
+					string value = _single_httpOrderNumber_codec.Read(ref input);
+					if (httpOrderNumber_ == null || value != "")
 					{
-						HttpOrderNumber = text6;
+						HttpOrderNumber = value;
 					}
 					break;
 				}
 				case 90:
 				{
-					string text7 = _single_externalHttpRequest_codec.Read(ref input);
-					if (externalHttpRequest_ == null || text7 != "")
+					string value = _single_externalHttpRequest_codec.Read(ref input);
+					if (externalHttpRequest_ == null || value != "")
 					{
-						ExternalHttpRequest = text7;
+						ExternalHttpRequest = value;
 					}
 					break;
 				}
 				case 98:
 				{
-					string text = _single_externalHttpResponse_codec.Read(ref input);
-					if (externalHttpResponse_ == null || text != "")
+					string value = _single_externalHttpResponse_codec.Read(ref input);
+					if (externalHttpResponse_ == null || value != "")
 					{
-						ExternalHttpResponse = text;
+						ExternalHttpResponse = value;
 					}
 					break;
 				}
