@@ -2,8 +2,8 @@
 #region Designer generated code
 
 using grpc = global::Grpc.Core;
-using id = global::App.Grpc.Protobuf.GalroVio.v1.DTO;
-using alias = global::App.Grpc.Protobuf.Common.v1.DTO;
+using dto = global::App.Grpc.Protobuf.GalroVio.v1.DTO;
+using commonDto = global::App.Grpc.Protobuf.Common.v1.DTO;
 
 namespace App.Grpc.Protobuf.GalroVio.v1 {
   /// <summary>
@@ -64,7 +64,7 @@ namespace App.Grpc.Protobuf.GalroVio.v1 {
       // when a request or response type from the service or common definitions is resolved. Both
       // dependencies are read here, so their own static setup runs first.
       descriptor = global::Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(global::System.Convert.FromBase64String(string.Concat(descriptorData)),
-          new global::Google.Protobuf.Reflection.FileDescriptor[] { id.ActivitygroupV1DtosReflection.Descriptor, alias.CommonDtosReflection.Descriptor, },
+          new global::Google.Protobuf.Reflection.FileDescriptor[] { dto.ActivitygroupV1DtosReflection.Descriptor, commonDto.CommonDtosReflection.Descriptor, },
           new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(null, null, null));
       }
       #endregion
